@@ -1,0 +1,14 @@
+namespace Shared.Client.Services;
+
+public enum BarcodeType
+{
+    /// <summary>
+    /// Default category when a scanned barcode matches no known pattern.
+    /// </summary>
+    Unknown,
+    GS1,
+    HandlingUnit,
+    ProductReference,
+    ProductBarcode,
+    SupplierReference
+}
