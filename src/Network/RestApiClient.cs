@@ -6,4 +6,9 @@ namespace Shared.Client.Network;
 public class RestApiClient
 {
     private readonly HttpClient _httpClient;
+
+    public RestApiClient(HttpClient httpClient)
+    {
+        _httpClient = httpClient;
+    }
 }

@@ -1,0 +1,9 @@
+namespace Shared.Client.Enums;
+
+public enum MessageDialogButton
+{
+    OK,
+    OKCancel,
+    YesNo,
+    YesNoCancel
+}

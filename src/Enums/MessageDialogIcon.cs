@@ -1,0 +1,10 @@
+namespace Shared.Client.Enums;
+
+public enum MessageDialogIcon
+{
+    None,
+    Information,
+    Question,
+    Warning,
+    Error
+}
